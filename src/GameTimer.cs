@@ -19,8 +19,7 @@ public class GameTimer : MonoBehaviour
 		if (timerText == null) return;
 
 		// Written before the decrement, and "00" rounds, so 9.6 seconds shows "10".
-		string timerOutput = string.Format("{0:00}", timer);
-		timerText.text = timerOutput;
+		timerText.text = string.Format("{0:00}", timer);
 
 		timer -= Time.deltaTime;
 		// Clamped so the display stops at 00.
